@@ -59,7 +59,7 @@ public static class ZalveRelDbContextModelCreatingExtensions
 
         builder.Entity<PHCStretchClient>(b =>
         {
-            b.ToTable(ZalveRelDbProperties.DbTablePrefix + "PHCStretchClients", ZalveRelDbProperties.DbSchema);
+            b.ToTable(options.TablePrefix + "PHCStretchClients", options.Schema);
 
             b.ConfigureByConvention();
         });

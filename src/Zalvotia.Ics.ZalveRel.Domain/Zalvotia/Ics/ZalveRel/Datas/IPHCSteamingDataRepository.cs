@@ -1,0 +1,9 @@
+using System;
+using Volo.Abp.Domain.Repositories;
+
+namespace Zalvotia.Ics.ZalveRel.Datas;
+
+public interface IPHCSteamingDataRepository : IRepository<PHCSteamingData, Guid>
+{
+
+}

@@ -1,0 +1,8 @@
+using Volo.Abp.Domain.Repositories;
+
+namespace Zalvotia.Ics.ZalveRel.Records;
+
+public interface IPHCOrderDetailRepository : IRepository<PHCOrderDetail, long>
+{
+
+}

@@ -1,0 +1,8 @@
+using Volo.Abp.Domain.Entities;
+
+namespace Zalvotia.Ics.ZalveRel.Records;
+
+public class PHCPile : Entity<long>
+{
+
+}

@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.ZalveRel;
+
+public class ZalveRelDomainModule : AbpModule
+{
+
+}

@@ -7,7 +7,7 @@ namespace Volo.Abp.EntityFrameworkCore;
 
 public static class AbpEfCoreServiceCollectionExtensions
 {
-    public static IServiceCollection AddAbpDbContext<TDbContext>(
+    public static void AddAbpDbContext<TDbContext>(
         this IServiceCollection services,
         Action<AbpDbContextRegistrationOptions> optionsBuilder)
         where TDbContext : AbpDbContext<TDbContext>
@@ -23,6 +23,5 @@ public static class AbpEfCoreServiceCollectionExtensions
         }
 
         optionsBuilder(new AbpDbContextRegistrationOptions(services));
-        return services;
     }
 }

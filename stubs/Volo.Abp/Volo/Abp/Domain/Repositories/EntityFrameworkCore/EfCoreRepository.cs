@@ -24,8 +24,5 @@ public abstract class EfCoreRepository<TDbContext, TEntity, TKey> : IRepository<
         return (await _dbContextProvider.GetDbContextAsync()).Set<TEntity>();
     }
 
-    public virtual Task<IQueryable<TEntity>> WithDetailsAsync()
-    {
-        return GetQueryableAsync();
-    }
+    public abstract Task<IQueryable<TEntity>> WithDetailsAsync();
 }
